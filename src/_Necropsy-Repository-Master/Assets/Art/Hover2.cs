@@ -1,0 +1,58 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class HoverLevelLoader : MonoBehaviour
+{
+    public bool hover;
+    public virtual void Start()
+    {
+    }
+
+    public virtual void OnMouseEnter()
+    {
+        hover = true;
+    }
+
+    public virtual void OnMouseOver()
+    {
+        int i;
+        Component[] components;
+        i = 0;
+        components = GetComponentsInChildren(typeof(Renderer));
+        for (var count = components.Length; i < count; i++)
+        {
+            ((Renderer)(components[i])).material.color = Color.red;
+            if (Input.GetMouseButtonUp(0) == true)
+            {
+                Application.LoadLevel(1);
+            }
+        }
+    }
+
+    public virtual void OnMouseExit()
+    {
+        int i;
+        Component[] components;
+        i = 0;
+        components = GetComponentsInChildren(typeof(Renderer));
+        for (var count = components.Length; i < count; i++)
+        {
+            hover = false;
+            ((Renderer)(components[i])).material.color = Color.grey;
+        }
+    }
+
+    public virtual void OnGUI()
+    {
+        var canPress = true;
+        if (hover == canPress)
+        {
+            GUI.Label(new Rect(Input.mousePosition.x + 20, Screen.height - Input.mousePosition.y, 200, 20), gameObject.name);
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}

@@ -1,0 +1,66 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Hover : MonoBehaviour
+{
+    public bool hover;
+    public virtual void Start()
+    {
+    }
+
+    public virtual void OnMouseEnter()
+    {
+        hover = true;
+    }
+
+    public virtual void OnMouseOver()
+    {
+        int i;
+        Component[] components;
+        i = 0;
+        components = GetComponentsInChildren(typeof(Renderer));
+        for (var count = components.Length; i < count; i++)
+        {
+            ((Renderer)(components[i])).material.color = Color.green;
+        }
+    }
+
+    public virtual void OnMouseExit()
+    {
+        int i;
+        Component[] components;
+        i = 0;
+        components = GetComponentsInChildren(typeof(Renderer));
+        for (var count = components.Length; i < count; i++)
+        {
+            hover = false;
+            ((Renderer)(components[i])).material.color = Color.grey;
+        }
+    }
+
+    public virtual void OnGUI()
+    {
+        var canPress = true;
+        GUI.backgroundColor = Color.cyan;
+        if (hover == canPress)
+        {
+            GUI.Button(new Rect(Input.mousePosition.x + 20, Screen.height - Input.mousePosition.y, 300, 30), gameObject.name);
+        }
+    }
+
+    public virtual void Update()
+    {
+        var canPress = true;
+        if (!Input.GetKeyDown("space") && Input.GetMouseButtonUp(0) && hover == canPress)
+        {
+            gameObject.renderer.enabled = false;
+            gameObject.collider.enabled = false;
+            hover = false;
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Hover4 : MonoBehaviour
+{
+    public bool hover;
+    public virtual void Start()
+    {
+    }
+
+    public virtual void OnMouseEnter()
+    {
+        hover = true;
+    }
+
+    public virtual void OnMouseOver()
+    {
+        var renderers = GetComponentsInChildren(typeof(Renderer));
+        for (var i = 0; i < renderers.Length; i++)
+        {
+            ((Renderer)renderers[i]).material.color = Color.green;
+        }
+    }
+
+    public virtual void OnMouseExit()
+    {
+        var renderers = GetComponentsInChildren(typeof(Renderer));
+        for (var i = 0; i < renderers.Length; i++)
+        {
+            hover = false;
+            ((Renderer)renderers[i]).material.color = Color.white;
+        }
+    }
+
+    public virtual void OnGUI()
+    {
+        var canPress = true;
+        GUI.backgroundColor = Color.cyan;
+        if (hover == canPress)
+        {
+            GUI.Button(new Rect(Input.mousePosition.x + 20, Screen.height - Input.mousePosition.y, 300, 30), gameObject.name);
+        }
+    }
+
+    public virtual void Update()
+    {
+    }
+}

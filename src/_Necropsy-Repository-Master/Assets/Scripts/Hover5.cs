@@ -1,0 +1,17 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Hover5 : MonoBehaviour
+{
+    public bool hover;
+
+    public virtual void Update()
+    {
+        if (!hover && Input.GetMouseButton(0))
+        {
+            gameObject.renderer.enabled = false;
+            gameObject.collider.enabled = false;
+        }
+    }
+}
