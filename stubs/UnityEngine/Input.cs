@@ -37,8 +37,8 @@ namespace UnityEngine
         internal static void Clear()
         {
             held.Clear();
-            NextFrame();
-            NextFrame();
+            NextFrame(); // what was pending becomes this frame's input,
+            NextFrame(); // and is gone the frame after
             mousePosition = default;
         }
     }
