@@ -40,13 +40,13 @@ public class Session
                 case "add": Add(rest.Split(' ', 2)); break;
                 case "set": Set(rest.Split(' ', 3)); break;
                 case "over": Player.over = rest == "" ? null : Find(rest); break;
-                case "mouse": Input.mousePosition = new Vector3(Numbers(rest)[0], Numbers(rest)[1], 0); break;
+                case "mouse": var (x, y) = Pair(rest); Input.mousePosition = new Vector3(x, y, 0); break;
                 case "press": Input.Press("mouse " + int.Parse(rest)); break;
                 case "release": Input.Release("mouse " + int.Parse(rest)); break;
                 case "key": Input.Press(rest); break;
                 case "keyup": Input.Release(rest); break;
-                case "drag": Input.Move("Mouse X", Numbers(rest)[0]); Input.Move("Mouse Y", Numbers(rest)[1]); break;
-                case "scroll": Input.Move("Mouse ScrollWheel", Numbers(rest)[0]); break;
+                case "drag": var (dx, dy) = Pair(rest); Input.Move("Mouse X", dx); Input.Move("Mouse Y", dy); break;
+                case "scroll": Input.Move("Mouse ScrollWheel", Number(rest)); break;
                 case "frame": Frames(rest == "" ? 1 : int.Parse(rest)); break;
                 case "show": Show(); break;
                 default: output.WriteLine($"can't read: {line}"); break;
@@ -133,7 +133,14 @@ public class Session
         return type != null && type.IsSubclassOf(typeof(MonoBehaviour)) ? type : throw new NotFound($"no script named {name}");
     }
 
-    static float[] Numbers(string text) => text.Split(' ').Select(word => float.Parse(word, CultureInfo.InvariantCulture)).ToArray();
+    static float Number(string text) => float.Parse(text, CultureInfo.InvariantCulture);
+
+    // Both numbers of the line, read before either is used.
+    static (float, float) Pair(string text)
+    {
+        var words = text.Split(' ');
+        return (Number(words[0]), Number(words[1]));
+    }
 
     class NotFound : Exception
     {
