@@ -95,6 +95,18 @@ public class PartHiderHover22 : MonoBehaviour
             HoverCount.upperRightPremolar1.collider.enabled = true;
             HoverCount.upperLeftPremolar2.collider.enabled = true;
             HoverCount.upperRightPremolar2.collider.enabled = true;
+            HoverCount.atlas.collider.enabled = true;
+            HoverCount.axis.collider.enabled = true;
+            HoverCount.c03.collider.enabled = true;
+            HoverCount.c04.collider.enabled = true;
+            HoverCount.c05.collider.enabled = true;
+            HoverCount.c06.collider.enabled = true;
+            HoverCount.c07.collider.enabled = true;
+            HoverCount.discs.collider.enabled = true;
+            HoverCount.mandible.collider.enabled = true;
+            HoverCount.ribs.collider.enabled = true;
+            HoverCount.skull.collider.enabled = true;
+            HoverCount.t01.collider.enabled = true;
             this.reset = false;
         }
         return;

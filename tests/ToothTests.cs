@@ -8,7 +8,6 @@ public class ToothTests
     static readonly string[] ResetClick = { "over", "mouse 512 40", "release 0", "frame" };
 
     static GameObject[] Parts => Player.Scene.Where(o => o.transform.parent && o.transform.parent.gameObject.name == "Skull").ToArray();
-    static bool IsTooth(GameObject part) => part.name.StartsWith("Lower") || part.name.StartsWith("Upper");
 
     [Theory]
     [InlineData("ToothHoverOne", "Lower Canine Left Geo")]
@@ -54,7 +53,7 @@ public class ToothTests
             foreach (var part in Parts)
             {
                 Assert.True(part.renderer.enabled, part.name);
-                Assert.Equal(IsTooth(part), part.collider.enabled);
+                Assert.True(part.collider.enabled, part.name);
             }
             Assert.Equal("", game.Do("frame"));
         }

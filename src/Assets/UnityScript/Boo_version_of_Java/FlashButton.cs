@@ -84,6 +84,18 @@ public class ToothHoverGroup26 : UnityEngine.MonoBehaviour
 			((UnityEngine.Collider)HoverCount.upperLeftPremolar1.collider).enabled = true;
 			((UnityEngine.Collider)HoverCount.upperLeftPremolar2.collider).enabled = true;
 			((UnityEngine.Collider)HoverCount.upperRightPremolar2.collider).enabled = true;
+			((UnityEngine.Collider)HoverCount.atlas.collider).enabled = true;
+			((UnityEngine.Collider)HoverCount.axis.collider).enabled = true;
+			((UnityEngine.Collider)HoverCount.c03.collider).enabled = true;
+			((UnityEngine.Collider)HoverCount.c04.collider).enabled = true;
+			((UnityEngine.Collider)HoverCount.c05.collider).enabled = true;
+			((UnityEngine.Collider)HoverCount.c06.collider).enabled = true;
+			((UnityEngine.Collider)HoverCount.c07.collider).enabled = true;
+			((UnityEngine.Collider)HoverCount.discs.collider).enabled = true;
+			((UnityEngine.Collider)HoverCount.mandible.collider).enabled = true;
+			((UnityEngine.Collider)HoverCount.ribs.collider).enabled = true;
+			((UnityEngine.Collider)HoverCount.skull.collider).enabled = true;
+			((UnityEngine.Collider)HoverCount.t01.collider).enabled = true;
 			reset = false;
 		}
 	}
