@@ -19,7 +19,7 @@ public class HoverTests
     }
 
     [Fact]
-    public void Hover_highlights_tags_and_hides_on_release_unless_space_went_down()
+    public void Hover_highlights_tags_and_hides_on_release_unless_space_is_held()
     {
         var game = Jaw("Hover");
         Assert.Equal(JawTag, game.Do("over Jaw", "frame").Trim());
@@ -28,6 +28,8 @@ public class HoverTests
         AssertColour(Color.grey);
 
         game.Do("over Jaw", "press 0", "frame", "key space", "release 0", "frame");
+        Assert.True(Game.Renderer("Jaw").enabled);
+        game.Do("press 0", "frame", "release 0", "frame"); // space held since an earlier frame
         Assert.True(Game.Renderer("Jaw").enabled);
 
         game.Do("keyup space", "press 0", "frame", "release 0", "frame");
@@ -58,6 +60,15 @@ public class HoverTests
         game.Do($"set Hover5 hover {hover}", "press 0", "frame");
         Assert.Equal(hover, Game.Renderer("Jaw").enabled);
         Assert.Equal(hover, Game.Collider("Jaw").enabled);
+    }
+
+    [Fact]
+    public void Hover5_keeps_the_object_under_the_mouse_and_hides_the_others()
+    {
+        var game = Jaw("Hover5");
+        game.Do("object Arm", "add Hover5 Arm", "over Jaw", "press 0", "frame");
+        Assert.True(Game.Renderer("Jaw").enabled);
+        Assert.False(Game.Renderer("Arm").enabled);
     }
 
     [Fact]

@@ -19,7 +19,7 @@ namespace UnityEngine
         public static bool GetMouseButtonDown(int button) => down.Contains("mouse " + button);
         public static bool GetMouseButtonUp(int button) => up.Contains("mouse " + button);
         public static bool GetKey(KeyCode key) => held.Contains(key.ToString().ToLowerInvariant());
-        public static bool GetKeyDown(string name) => down.Contains(name);
+        public static bool GetKey(string name) => held.Contains(name);
         public static float GetAxis(string axisName) => axes.GetValueOrDefault(axisName);
 
         // The host's side: what happens before the next frame becomes that frame's input.

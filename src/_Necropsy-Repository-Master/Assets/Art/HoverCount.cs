@@ -52,7 +52,7 @@ public class Hover : MonoBehaviour
     public virtual void Update()
     {
         var canPress = true;
-        if (!Input.GetKeyDown("space") && Input.GetMouseButtonUp(0) && hover == canPress)
+        if (!Input.GetKey("space") && Input.GetMouseButtonUp(0) && hover == canPress)
         {
             gameObject.renderer.enabled = false;
             gameObject.collider.enabled = false;

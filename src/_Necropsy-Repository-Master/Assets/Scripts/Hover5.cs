@@ -6,6 +6,16 @@ public class Hover5 : MonoBehaviour
 {
     public bool hover;
 
+    public virtual void OnMouseEnter()
+    {
+        hover = true;
+    }
+
+    public virtual void OnMouseExit()
+    {
+        hover = false;
+    }
+
     public virtual void Update()
     {
         if (!hover && Input.GetMouseButton(0))
