@@ -18,7 +18,7 @@ namespace UnityEngine
         public static bool GetMouseButton(int button) => held.Contains("mouse " + button);
         public static bool GetMouseButtonDown(int button) => down.Contains("mouse " + button);
         public static bool GetMouseButtonUp(int button) => up.Contains("mouse " + button);
-        public static bool GetKey(KeyCode key) => held.Contains(key.ToString().ToLowerInvariant());
+        public static bool GetKey(KeyCode key) => GetKey(key.ToString().ToLowerInvariant());
         public static bool GetKey(string name) => held.Contains(name);
         public static float GetAxis(string axisName) => axes.GetValueOrDefault(axisName);
 
