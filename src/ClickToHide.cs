@@ -23,7 +23,7 @@ public class ClickToHide : MonoBehaviour
         for (var count = components.Length; i < count; i++)
         {
             ((Renderer)(components[i])).material.color = Color.red;
-            if (Input.GetMouseButtonDown(0) == true)
+            if (Input.GetMouseButtonDown(0))
             {
                 ((Renderer)(components[i])).enabled = false;
                 collider.enabled = false;
@@ -47,8 +47,7 @@ public class ClickToHide : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        var canPress = true;
-        if (hover == canPress)
+        if (hover)
         {
             GUI.Label(new Rect(Input.mousePosition.x + 20, Screen.height - Input.mousePosition.y, 200, 20), gameObject.name);
         }

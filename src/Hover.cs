@@ -41,9 +41,8 @@ public class Hover : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        var canPress = true;
         GUI.backgroundColor = Color.cyan;
-        if (hover == canPress)
+        if (hover)
         {
             GUI.Button(new Rect(Input.mousePosition.x + 20, Screen.height - Input.mousePosition.y, 300, 30), gameObject.name);
         }
@@ -51,8 +50,7 @@ public class Hover : MonoBehaviour
 
     public virtual void Update()
     {
-        var canPress = true;
-        if (!Input.GetKey("space") && Input.GetMouseButtonUp(0) && hover == canPress)
+        if (!Input.GetKey("space") && Input.GetMouseButtonUp(0) && hover)
         {
             gameObject.renderer.enabled = false;
             gameObject.collider.enabled = false;

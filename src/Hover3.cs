@@ -35,9 +35,8 @@ public class Hover3 : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        var canPress = true;
         GUI.backgroundColor = Color.cyan;
-        if (hover == canPress)
+        if (hover)
         {
             GUI.Button(new Rect(Input.mousePosition.x + 20, Screen.height - Input.mousePosition.y, 300, 30), gameObject.name);
         }

@@ -15,10 +15,9 @@ public class HoverFiveToggle : MonoBehaviour
 	
 	// Creating the reset button function
 	void  OnGUI (){
-		bool x = true;
 		GUI.backgroundColor = Color.cyan;
 		// True if object is made invisible earlier and if the reset button is pressed
-		if (reset==x && GUI.Button(new Rect(Screen.width/2-60, Screen.height-60,120,40), "Reset")) {
+		if (reset && GUI.Button(new Rect(Screen.width/2-60, Screen.height-60,120,40), "Reset")) {
 			// activating all renderings from the code
 			HoverCount.lowerLeftCanine.renderer.enabled = true ;
 			HoverCount.lowerRightCanine.renderer.enabled = true ;

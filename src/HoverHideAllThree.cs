@@ -16,9 +16,8 @@ public class HoverHideAllThree : MonoBehaviour
 	// Create the button when conditions are met
 	public void OnGUI()
     {
-        var g = true;
         GUI.backgroundColor = Color.cyan;
-        if (reset == g)
+        if (reset)
         {
             
             if (GUI.Button(new Rect(Screen.width / 2 - 60, Screen.height - 60, 120, 40), "Reset"))

@@ -23,7 +23,7 @@ public class HoverLevelLoader : MonoBehaviour
         for (var count = components.Length; i < count; i++)
         {
             ((Renderer)(components[i])).material.color = Color.red;
-            if (Input.GetMouseButtonUp(0) == true)
+            if (Input.GetMouseButtonUp(0))
             {
                 Application.LoadLevel(1);
             }
@@ -45,8 +45,7 @@ public class HoverLevelLoader : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        var canPress = true;
-        if (hover == canPress)
+        if (hover)
         {
             GUI.Label(new Rect(Input.mousePosition.x + 20, Screen.height - Input.mousePosition.y, 200, 20), gameObject.name);
         }

@@ -22,11 +22,10 @@ public class HoverPartHider24 : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        bool x = true;
 
         GUI.backgroundColor = Color.cyan;
 
-        if (reset == x && GUI.Button(new Rect(Screen.width / 2 - 60, Screen.height - 60, 120, 40), "Reset"))
+        if (reset && GUI.Button(new Rect(Screen.width / 2 - 60, Screen.height - 60, 120, 40), "Reset"))
         {
             HoverCount.lowerLeftCanine.renderer.enabled = true;
             HoverCount.lowerRightCanine.renderer.enabled = true;

@@ -16,9 +16,8 @@ public class ModelVisibility : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        var canPress = true;
         GUI.backgroundColor = Color.cyan;
-        if ((reset == canPress) && GUI.Button(new Rect(Screen.width / 2 - 60, Screen.height - 60, 120, 40), "Reset"))
+        if (reset && GUI.Button(new Rect(Screen.width / 2 - 60, Screen.height - 60, 120, 40), "Reset"))
         {
             HoverCount.lowerLeftCanine.renderer.enabled = true;
             HoverCount.lowerRightCanine.renderer.enabled = true;

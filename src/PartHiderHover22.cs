@@ -25,9 +25,8 @@ public class PartHiderHover22 : MonoBehaviour
 
     public virtual void OnGUI()
     {
-        var flag = true;
         GUI.backgroundColor = Color.cyan;
-        if (this.reset == flag && GUI.Button(new Rect((Screen.width / 2 - 60), (Screen.height - 60), 120, 40), "Reset"))
+        if (this.reset && GUI.Button(new Rect((Screen.width / 2 - 60), (Screen.height - 60), 120, 40), "Reset"))
         {
             HoverCount.lowerLeftCanine.renderer.enabled = true;
             HoverCount.lowerRightCanine.renderer.enabled = true;

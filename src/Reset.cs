@@ -4,8 +4,7 @@ using UnityEngine;
 [Serializable]
 public class Reset : MonoBehaviour {
     public void Update() {
-        bool bf = true;
-        if (Counter.isReset == bf) {
+        if (Counter.isReset) {
             foreach (Renderer renderer in GetComponentsInChildren(typeof(Renderer))) {
                 renderer.enabled = true;
                 foreach (Collider collider in GetComponentsInChildren(typeof(Collider))) {

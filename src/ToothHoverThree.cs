@@ -19,9 +19,8 @@ public class ToothHoverThree : MonoBehaviour
 
     public void OnGUI()
     {
-        bool x = true;
         GUI.backgroundColor = Color.cyan;
-        if (reset == x)
+        if (reset)
         {
             if (GUI.Button(new Rect((Screen.width / 2) - 60, (Screen.height - 60), 120, 40), "Reset"))
             {

@@ -7,9 +7,8 @@ public class ToothHoverToggle14 : MonoBehaviour {
     public void OnMouseEnter() => HoverCount.hoverCount = 14;
     public void OnMouseExit() => HoverCount.hoverCount = 0;
     public void OnGUI() {
-        bool x = true;
         GUI.backgroundColor = Color.cyan;
-        if (reset == x && GUI.Button(new Rect(Screen.width / 2 - (120 / 2), (Screen.height - 40 - 20), 120, 40), "Reset")) {
+        if (reset && GUI.Button(new Rect(Screen.width / 2 - (120 / 2), (Screen.height - 40 - 20), 120, 40), "Reset")) {
             HoverCount.lowerLeftCanine.renderer.enabled = true;
             HoverCount.lowerRightCanine.renderer.enabled = true;
             HoverCount.lowerLeftCentralIncisor.renderer.enabled = true;

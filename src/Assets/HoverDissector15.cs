@@ -10,10 +10,9 @@ public bool reset = false;
 		HoverCount.hoverCount = 0;
 	}
 	public virtual void  OnGUI (){
-var show = true;
 	GUI.backgroundColor = Color.cyan;
 	// Draw the reset button and react when it's clicked
-	if (reset == show && GUI.Button (new Rect (Screen.width/2-60,Screen.height-60,120,40), "Reset")){
+	if (reset && GUI.Button (new Rect (Screen.width/2-60,Screen.height-60,120,40), "Reset")){
 	HoverCount.lowerLeftCanine.renderer.enabled = true;
 	HoverCount.lowerRightCanine.renderer.enabled = true;
 	HoverCount.lowerLeftCentralIncisor.renderer.enabled = true;
