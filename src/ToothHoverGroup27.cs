@@ -15,7 +15,7 @@ public class ToothHoverGroup27 : UnityEngine.MonoBehaviour
 	public virtual void OnGUI()
 	{
 		UnityEngine.GUI.backgroundColor = UnityEngine.Color.cyan;
-		if ((reset && UnityEngine.GUI.Button(new UnityEngine.Rect(((float)(UnityEngine.Screen.width / 2 - 60)), ((float)(UnityEngine.Screen.height - 60)), ((float)120), ((float)40)), "Reset")))
+		if (reset && UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width / 2 - 60, UnityEngine.Screen.height - 60, 120, 40), "Reset"))
 		{
 			((UnityEngine.Renderer)HoverCount.lowerLeftCanine.renderer).enabled = true;
 			((UnityEngine.Renderer)HoverCount.lowerRightCanine.renderer).enabled = true;
