@@ -8,19 +8,16 @@ public class PartHiderHover22 : MonoBehaviour
 
     public PartHiderHover22()
     {
-        return;
     }
 
     public virtual void OnMouseEnter()
     {
         HoverCount.hoverCount = 22;
-        return;
     }
 
     public virtual void OnMouseExit()
     {
         HoverCount.hoverCount = 0;
-        return;
     }
 
     public virtual void OnGUI()
@@ -108,7 +105,6 @@ public class PartHiderHover22 : MonoBehaviour
             HoverCount.t01.collider.enabled = true;
             this.reset = false;
         }
-        return;
     }
 
     public virtual void Update()
@@ -195,11 +191,9 @@ public class PartHiderHover22 : MonoBehaviour
             HoverCount.t01.collider.enabled = false;
             this.reset = true;
         }
-        return;
     }
 
     public virtual void Main()
     {
-        return;
     }
 }
