@@ -16,16 +16,13 @@ public class ClickToHide : MonoBehaviour
 
     public virtual void OnMouseOver()
     {
-        int i;
-        Component[] components;
-        i = 0;
-        components = GetComponentsInChildren(typeof(Renderer));
-        for (var count = components.Length; i < count; i++)
+        var components = GetComponentsInChildren(typeof(Renderer));
+        for (var i = 0; i < components.Length; i++)
         {
-            ((Renderer)(components[i])).material.color = Color.red;
+            ((Renderer)components[i]).material.color = Color.red;
             if (Input.GetMouseButtonDown(0))
             {
-                ((Renderer)(components[i])).enabled = false;
+                ((Renderer)components[i]).enabled = false;
                 collider.enabled = false;
                 hover = false;
             }
@@ -34,14 +31,11 @@ public class ClickToHide : MonoBehaviour
 
     public virtual void OnMouseExit()
     {
-        int i;
-        Component[] components;
-        i = 0;
-        components = GetComponentsInChildren(typeof(Renderer));
-        for (var count = components.Length; i < count; i++)
+        var components = GetComponentsInChildren(typeof(Renderer));
+        for (var i = 0; i < components.Length; i++)
         {
             hover = false;
-            ((Renderer)(components[i])).material.color = Color.grey;
+            ((Renderer)components[i]).material.color = Color.grey;
         }
     }
 

@@ -16,26 +16,20 @@ public class Hover : MonoBehaviour
 
     public virtual void OnMouseOver()
     {
-        int i;
-        Component[] components;
-        i = 0;
-        components = GetComponentsInChildren(typeof(Renderer));
-        for (var count = components.Length; i < count; i++)
+        var components = GetComponentsInChildren(typeof(Renderer));
+        for (var i = 0; i < components.Length; i++)
         {
-            ((Renderer)(components[i])).material.color = Color.green;
+            ((Renderer)components[i]).material.color = Color.green;
         }
     }
 
     public virtual void OnMouseExit()
     {
-        int i;
-        Component[] components;
-        i = 0;
-        components = GetComponentsInChildren(typeof(Renderer));
-        for (var count = components.Length; i < count; i++)
+        var components = GetComponentsInChildren(typeof(Renderer));
+        for (var i = 0; i < components.Length; i++)
         {
             hover = false;
-            ((Renderer)(components[i])).material.color = Color.grey;
+            ((Renderer)components[i]).material.color = Color.grey;
         }
     }
 

@@ -16,13 +16,10 @@ public class HoverLevelLoader : MonoBehaviour
 
     public virtual void OnMouseOver()
     {
-        int i;
-        Component[] components;
-        i = 0;
-        components = GetComponentsInChildren(typeof(Renderer));
-        for (var count = components.Length; i < count; i++)
+        var components = GetComponentsInChildren(typeof(Renderer));
+        for (var i = 0; i < components.Length; i++)
         {
-            ((Renderer)(components[i])).material.color = Color.red;
+            ((Renderer)components[i]).material.color = Color.red;
             if (Input.GetMouseButtonUp(0))
             {
                 Application.LoadLevel(1);
@@ -32,14 +29,11 @@ public class HoverLevelLoader : MonoBehaviour
 
     public virtual void OnMouseExit()
     {
-        int i;
-        Component[] components;
-        i = 0;
-        components = GetComponentsInChildren(typeof(Renderer));
-        for (var count = components.Length; i < count; i++)
+        var components = GetComponentsInChildren(typeof(Renderer));
+        for (var i = 0; i < components.Length; i++)
         {
             hover = false;
-            ((Renderer)(components[i])).material.color = Color.grey;
+            ((Renderer)components[i]).material.color = Color.grey;
         }
     }
 
