@@ -19,9 +19,9 @@ public class CameraAndResetTests
         var game = Rig();
         Assert.Contains("camera orthographicSize 5.5", game.Do("scroll -1", "frame", "show"));
         Assert.Contains("camera orthographicSize 5.5", game.Do("scroll -1", "frame", "show"));
-        Camera.main.orthographicSize = 0.5f;
-        Assert.Contains("camera orthographicSize 0", game.Do("scroll 1", "frame", "show"));
-        Assert.Contains("camera orthographicSize 0", game.Do("scroll 1", "frame", "show"));
+        Camera.main.orthographicSize = 1;
+        Assert.Contains("camera orthographicSize 0.5", game.Do("scroll 1", "frame", "show"));
+        Assert.Contains("camera orthographicSize 0.5", game.Do("scroll 1", "frame", "show"));
     }
 
     [Fact]

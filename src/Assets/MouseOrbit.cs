@@ -33,7 +33,7 @@ public class MouseOrbit : MonoBehaviour
                  
                  Camera.main.orthographicSize = Camera.main.orthographicSize + 0.5f;
      }
-     if(Input.GetAxis ("Mouse ScrollWheel") > 0 && Camera.main.orthographicSize >= .5f ) {
+     if(Input.GetAxis ("Mouse ScrollWheel") > 0 && Camera.main.orthographicSize > .5f ) {
                  
                  Camera.main.orthographicSize = Camera.main.orthographicSize - 0.5f;
      }
